@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ClientApp
+{
+    public partial class App : Application
+    {
+    }
+}
