@@ -1,3 +1,5 @@
+using RemoteService.Model;
+
 namespace LocalService.RemoteServiceReference {
     
     
