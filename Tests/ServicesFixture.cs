@@ -9,8 +9,8 @@ namespace Tests
     /// </summary>
     public class ServicesFixture : IDisposable
     {
-        private readonly Process remoteService = Start("003_RemoteService", "RemoteService.exe");
-        private readonly Process localService = Start("001_LocalService", "LocalService.exe");
+        private readonly Process remoteService = Start("RemoteService", "RemoteService.exe");
+        private readonly Process localService = Start("LocalService", "LocalService.exe");
 
         private static Process Start(string project, string program)
         {
