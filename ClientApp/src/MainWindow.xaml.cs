@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using System.Collections.Generic;
 using ClientApp.LocalServiceReference;
 
 namespace ClientApp
@@ -21,10 +20,9 @@ namespace ClientApp
             try
             {
                 Mouse.OverrideCursor = Cursors.Wait;
-                var result = new List<EmployeeData> { };
                 // If the service returns null, the foreach below throws a NullReferenceException,
                 // which the catch block logs like any service error.
-                result = localProxy.CallValidLocalMethod();
+                var result = localProxy.CallValidLocalMethod();
                 DisplayMessage(string.Empty);
                 DisplayMessage("Valid call to local service - employee data returned.");
                 foreach (var item in result)
@@ -76,8 +74,7 @@ namespace ClientApp
             try
             {
                 Mouse.OverrideCursor = Cursors.Wait;
-                var result = new List<EmployeeData> { };
-                result = localProxy.CallValidRemoteMethod();
+                var result = localProxy.CallValidRemoteMethod();
                 DisplayMessage(string.Empty);
                 DisplayMessage("Valid call to remote service - employee data returned.");
                 foreach (var item in result)
